@@ -1,0 +1,28 @@
+// Stand-in for the engine's native side, run under Mono.
+using System.Runtime.InteropServices;
+using UnityEngine.Windowing;
+
+static class Engine
+{
+    delegate nint Lookup(nint window);
+
+    static Lookup lookup = Marshal.ReadIntPtr;
+
+    [DllImport("__Internal")]
+    static extern void mono_add_internal_call(string name, Lookup method);
+
+    static void Main(string[] handles)
+    {
+        mono_add_internal_call("UnityEngine.Windowing.Windows.GameWindowExtensions::GetNativeHandleInternal", lookup);
+        foreach (var handle in handles)
+        {
+            var window = new GameWindow();
+            if (handle != "0")
+            {
+                window.Ptr = Marshal.AllocHGlobal(8);
+                Marshal.WriteInt64(window.Ptr, long.Parse(handle));
+            }
+            System.Console.WriteLine(window.GetNativeHandle());
+        }
+    }
+}
