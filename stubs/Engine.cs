@@ -1,6 +1,7 @@
 // Stand-in for the engine's native side, run under Mono.
 using System.Runtime.InteropServices;
 using UnityEngine.Windowing;
+using UnityEngine.Windowing.Windows;
 
 static class Engine
 {
@@ -13,15 +14,12 @@ static class Engine
 
     static void Main(string[] handles)
     {
-        mono_add_internal_call("UnityEngine.Windowing.Windows.GameWindowExtensions::GetNativeHandleInternal", lookup);
+        mono_add_internal_call(typeof(GameWindowExtensions).FullName + "::GetNativeHandleInternal", lookup);
         foreach (var handle in handles)
         {
             var window = new GameWindow();
             if (handle != "0")
-            {
-                window.Ptr = Marshal.AllocHGlobal(8);
-                Marshal.WriteInt64(window.Ptr, long.Parse(handle));
-            }
+                Marshal.WriteInt64(window.Ptr = Marshal.AllocHGlobal(8), long.Parse(handle));
             System.Console.WriteLine(window.GetNativeHandle());
         }
     }
